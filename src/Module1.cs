@@ -47,7 +47,7 @@ namespace ConsoleApp1
                     }
                 }
             }
-            for (int o = 1, loopTo1 = m; o <= loopTo1; o += 1)
+            for (int o = 1; o <= m; o += 1)
             {
                 int h = 0;
                 do
