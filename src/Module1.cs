@@ -34,15 +34,13 @@ namespace ConsoleApp1
                     // the later row b's rank does.
                     if (Conversion.Val(p[i, 1]) < Conversion.Val(p[b, 1]))
                     {
-                        int l;
-                        l = (int)Math.Round(Conversion.Val(p[i, 2]) + 1);
+                        int l = (int)Math.Round(Conversion.Val(p[i, 2]) + 1);
                         // Str adds a leading space for positive numbers, which Val still parses.
                         p[i, 2] = Conversion.Str(l);
                     }
                     else
                     {
-                        int l;
-                        l = (int)Math.Round(Conversion.Val(p[b, 2]) + 1);
+                        int l = (int)Math.Round(Conversion.Val(p[b, 2]) + 1);
                         p[b, 2] = Conversion.Str(l);
                     }
                 }
